@@ -1,0 +1,7 @@
+namespace WebRole1
+{
+    public partial class _Default
+    {
+        protected global::System.Web.UI.ScriptManager scm;
+    }
+}
