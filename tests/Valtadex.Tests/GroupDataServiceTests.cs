@@ -9,7 +9,8 @@ namespace Valtadex.Tests
     /// <summary>
     /// The Valtadex site's GroupData.svc over HTTP, started as the README says.
     /// </summary>
-    public class GroupDataServiceTests : IClassFixture<ValtadexSite>
+    [Collection("Valtadex site")]
+    public class GroupDataServiceTests
     {
         private readonly ValtadexSite site;
 

@@ -96,4 +96,9 @@ namespace Valtadex.Tests
         {
         }
     }
+
+    [Xunit.CollectionDefinition("Valtadex site")]
+    public class ValtadexSiteCollection : Xunit.ICollectionFixture<ValtadexSite>
+    {
+    }
 }

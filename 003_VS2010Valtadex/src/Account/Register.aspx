@@ -1,0 +1,10 @@
+<%@ Page Title="Register" Language="C#" MasterPageFile="~/Site.Master" AutoEventWireup="true" CodeBehind="Register.aspx.cs" Inherits="VS2010_Valtadex.Account.Register" %>
+<asp:Content ID="BodyContent" runat="server" ContentPlaceHolderID="MainContent">
+    <h2>Create a New Account</h2>
+    <asp:CreateUserWizard ID="RegisterUser" runat="server" EnableViewState="false" OnCreatedUser="RegisterUser_CreatedUser">
+        <WizardSteps>
+            <asp:CreateUserWizardStep ID="RegisterUserWizardStep" runat="server" />
+            <asp:CompleteWizardStep runat="server" />
+        </WizardSteps>
+    </asp:CreateUserWizard>
+</asp:Content>

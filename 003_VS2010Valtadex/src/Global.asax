@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="VS2010_Valtadex.Global" Language="C#" %>
