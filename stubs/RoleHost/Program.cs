@@ -2,8 +2,6 @@
 // ServiceConfiguration.cscfg, calls its entry point's OnStart and, when asked, raises a change and
 // prints whether the role asked for a restart.
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;

@@ -101,4 +101,16 @@ namespace Valtadex.Tests
     public class ValtadexSiteCollection : Xunit.ICollectionFixture<ValtadexSite>
     {
     }
+
+    public class WebRoleSite : SiteFixture
+    {
+        public WebRoleSite() : base("004_WebRole1/src", "DemoDB.sql")
+        {
+        }
+    }
+
+    [Xunit.CollectionDefinition("WebRole1 site")]
+    public class WebRoleSiteCollection : Xunit.ICollectionFixture<WebRoleSite>
+    {
+    }
 }
