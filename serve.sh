@@ -1,16 +1,23 @@
 #!/usr/bin/env bash
 # Serves a site folder (003_VS2010Valtadex/src or 004_WebRole1/src) on 127.0.0.1:PORT with Mono's
 # FastCGI server behind nginx, creating the site's SQLite database in App_Data from the site's
-# schema file when it is missing; stop ends what start began, by pid.
+# schema file when it is missing; stop ends what start began, by pid (and so does a new start).
 #   ./serve.sh start SITE PORT
 #   ./serve.sh stop SITE
 set -euo pipefail
 site=$(cd "$2" && pwd)
 run="$site/obj/serve"
 stubs=$(cd "$(dirname "$0")/stubs" && pwd)
+stop() {
+  for pid in "$run/nginx.pid" "$run/fastcgi.pid"; do
+    [ -f "$pid" ] && kill "$(cat "$pid")" 2>/dev/null || true
+    rm -f "$pid"
+  done
+}
 case "$1" in
 start)
   port=$3
+  stop
   mkdir -p "$run" "$site/App_Data"
   for schema in "$site"/*.sql; do
     db="$site/App_Data/$(basename "$schema" .sql).sqlite"
@@ -57,10 +64,7 @@ EOF
   echo "serving $site on http://127.0.0.1:$port/"
   ;;
 stop)
-  for pid in "$run/nginx.pid" "$run/fastcgi.pid"; do
-    [ -f "$pid" ] && kill "$(cat "$pid")" 2>/dev/null || true
-    rm -f "$pid"
-  done
+  stop
   ;;
 *)
   echo "usage: $0 start SITE PORT | stop SITE" >&2

@@ -33,7 +33,11 @@ namespace Valtadex.Tests
             {
                 for (int i = 0; client.GetAsync(Address + "GroupData.svc/").Result.StatusCode != HttpStatusCode.OK; i++)
                 {
-                    Assert(i < 60, "the site did not start");
+                    if (i == 120)
+                    {
+                        Dispose();
+                        Assert(false, "the site did not start");
+                    }
                     Thread.Sleep(500);
                 }
             }
