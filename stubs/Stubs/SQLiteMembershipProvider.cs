@@ -74,7 +74,7 @@ namespace Stubs
                 status = MembershipCreateStatus.DuplicateEmail;
                 return null;
             }
-            string salt = Convert.ToBase64String(Guid.NewGuid().ToByteArray());
+            string salt = NewSalt();
             Run(command => command.ExecuteNonQuery(), "INSERT INTO Users (UserName, Email, Salt, PasswordHash, CreationDate) VALUES (@p0, @p1, @p2, @p3, @p4)",
                 username, email, salt, Hash(password, salt), DateTime.UtcNow);
             status = MembershipCreateStatus.Success;
@@ -98,7 +98,7 @@ namespace Stubs
             {
                 return false;
             }
-            string salt = Convert.ToBase64String(Guid.NewGuid().ToByteArray());
+            string salt = NewSalt();
             return Run(command => command.ExecuteNonQuery(),
                 "UPDATE Users SET Salt = @p0, PasswordHash = @p1 WHERE UserName = @p2", salt, Hash(newPassword, salt), username) == 1;
         }
@@ -146,6 +146,16 @@ namespace Stubs
                 }
             }
             return nonAlphanumeric >= minRequiredNonAlphanumericCharacters;
+        }
+
+        private static string NewSalt()
+        {
+            byte[] salt = new byte[16];
+            using (RandomNumberGenerator random = RandomNumberGenerator.Create())
+            {
+                random.GetBytes(salt);
+            }
+            return Convert.ToBase64String(salt);
         }
 
         private static string Hash(string password, string salt)
