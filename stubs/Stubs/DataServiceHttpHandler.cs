@@ -253,6 +253,7 @@ namespace Stubs
         {
             string[] names = set.ElementType.Properties.Select(p => p.Name).ToArray();
             string typeName = set.ElementType.FullName;
+            string updated = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
             if (json)
             {
                 WriteJson(entities.Cast<object>().Select(entity =>
@@ -270,7 +271,7 @@ namespace Stubs
             writer.WriteAttributeString("xmlns", "m", null, MetadataNamespace);
             WriteText(writer, "title", title);
             writer.WriteElementString("id", AtomNamespace, baseUri + title);
-            writer.WriteElementString("updated", AtomNamespace, XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc));
+            writer.WriteElementString("updated", AtomNamespace, updated);
             WriteLink(writer, "self", title, title);
             foreach (object entity in entities)
             {
@@ -278,7 +279,7 @@ namespace Stubs
                 writer.WriteStartElement("entry", AtomNamespace);
                 writer.WriteElementString("id", AtomNamespace, baseUri + path);
                 WriteText(writer, "title", "");
-                writer.WriteElementString("updated", AtomNamespace, XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc));
+                writer.WriteElementString("updated", AtomNamespace, updated);
                 writer.WriteStartElement("author", AtomNamespace);
                 writer.WriteElementString("name", AtomNamespace, "");
                 writer.WriteEndElement();
@@ -290,7 +291,7 @@ namespace Stubs
                 writer.WriteStartElement("content", AtomNamespace);
                 writer.WriteAttributeString("type", "application/xml");
                 writer.WriteStartElement("m", "properties", MetadataNamespace);
-                WriteProperties(writer, entity, names, DataNamespace);
+                WriteProperties(writer, entity, names);
                 writer.WriteEndElement();
                 writer.WriteEndElement();
                 writer.WriteEndElement();
@@ -327,7 +328,7 @@ namespace Stubs
                 else
                 {
                     writer.WriteAttributeString("type", MetadataNamespace, typeName);
-                    WriteProperties(writer, item, names, DataNamespace);
+                    WriteProperties(writer, item, names);
                 }
                 writer.WriteEndElement();
             }
@@ -335,13 +336,13 @@ namespace Stubs
             writer.Flush();
         }
 
-        private static void WriteProperties(XmlWriter writer, object item, string[] names, string ns)
+        private static void WriteProperties(XmlWriter writer, object item, string[] names)
         {
             foreach (string name in names)
             {
                 PropertyInfo property = item.GetType().GetProperty(name);
                 object value = property.GetValue(item, null);
-                writer.WriteStartElement(name, ns);
+                writer.WriteStartElement(name, DataNamespace);
                 Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                 if (type != typeof(string))
                 {
