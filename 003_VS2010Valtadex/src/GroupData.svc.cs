@@ -1,5 +1,6 @@
 using System.Data.Services;
 using System.Data.Services.Common;
+using System.Globalization;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Web;
@@ -31,11 +32,11 @@ namespace VS2010_Valtadex {
 
         [WebGet]
         public IQueryable<UserGroup> GetGroupsByRect(string tlLat, string tlLong, string brLat, string brLong) {
-            // decimal.Parse uses the server culture and throws on empty or malformed coordinates,
-            // which fails the whole request.
+            // decimal.Parse reads the dotted coordinates whatever the server culture, and throws on
+            // empty or malformed ones, which fails the whole request.
             IQueryable<UserGroup> query =
-                CurrentDataSource.GetGroupsByRect(decimal.Parse(tlLat), decimal.Parse(tlLong),
-                    decimal.Parse(brLat), decimal.Parse(brLong), null).AsQueryable();
+                CurrentDataSource.GetGroupsByRect(decimal.Parse(tlLat, CultureInfo.InvariantCulture), decimal.Parse(tlLong, CultureInfo.InvariantCulture),
+                    decimal.Parse(brLat, CultureInfo.InvariantCulture), decimal.Parse(brLong, CultureInfo.InvariantCulture), null).AsQueryable();
             return query;
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Services;
 using System.Data.Services.Common;
+using System.Globalization;
 using System.Linq;
 using System.Web;
 using System.ServiceModel.Web;
@@ -45,16 +46,16 @@ namespace WebRole1
             return results;
         }
         /// <summary>
-        /// Coordinates come in as query-string text. decimal.Parse throws on missing or bad input
-        /// and uses the server's culture, so "47.6" may fail where the comma is the decimal mark.
+        /// Coordinates come in as query-string text with a dot as the decimal mark, whatever the
+        /// server's culture. decimal.Parse throws on missing or bad input.
         /// </summary>
         [WebGet]
         public IQueryable<UserGroup> GetGroupsByRect(String tlLat, String tlLong, String brLat, String brLong)
         {
-            System.Nullable<decimal> neLat = decimal.Parse(tlLat);
-            System.Nullable<decimal> neLong = decimal.Parse(tlLong);
-            System.Nullable<decimal> swLat = decimal.Parse(brLat);
-            System.Nullable<decimal> swLong = decimal.Parse(brLong);
+            System.Nullable<decimal> neLat = decimal.Parse(tlLat, CultureInfo.InvariantCulture);
+            System.Nullable<decimal> neLong = decimal.Parse(tlLong, CultureInfo.InvariantCulture);
+            System.Nullable<decimal> swLat = decimal.Parse(brLat, CultureInfo.InvariantCulture);
+            System.Nullable<decimal> swLong = decimal.Parse(brLong, CultureInfo.InvariantCulture);
             System.Nullable<int> nGroupType = null; //init to null
             // Argument order is top-left lat, top-left long, bottom-right lat, bottom-right long,
             // matching the wrapper.

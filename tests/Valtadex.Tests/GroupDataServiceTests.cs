@@ -59,6 +59,8 @@ namespace Valtadex.Tests
         {
             XDocument groups = site.GetXml("GroupData.svc/GetGroupsByRect?tlLat='48'&tlLong='-123'&brLat='45'&brLong='-122'");
             Assert.Equal(new[] { "1", "2", "3" }, SiteFixture.Values(groups, "GroupID").OrderBy(id => id));
+            groups = site.GetXml("GroupData.svc/GetGroupsByRect?tlLat='47.7'&tlLong='-122.5'&brLat='45.4'&brLong='-122.1'");
+            Assert.Equal(new[] { "1", "2" }, SiteFixture.Values(groups, "GroupID").OrderBy(id => id));
         }
 
         [Fact]

@@ -12,7 +12,8 @@ namespace Valtadex.Tests
 {
     /// <summary>
     /// A site started with the README's start command on a free port, its database filled with
-    /// the test rows, and stopped afterwards.
+    /// the test rows, and stopped afterwards. The site runs in a culture whose decimal mark is a
+    /// comma, while its callers write numbers with a dot.
     /// </summary>
     public abstract class SiteFixture : IDisposable
     {
@@ -73,7 +74,9 @@ namespace Valtadex.Tests
 
         private void Serve(string arguments)
         {
-            using (Process serve = Process.Start(new ProcessStartInfo("bash", "serve.sh " + arguments) { WorkingDirectory = Data.Root, UseShellExecute = false }))
+            ProcessStartInfo start = new ProcessStartInfo("bash", "serve.sh " + arguments) { WorkingDirectory = Data.Root, UseShellExecute = false };
+            start.EnvironmentVariables["LC_ALL"] = "de_DE.UTF-8";
+            using (Process serve = Process.Start(start))
             {
                 serve.WaitForExit();
                 Assert(serve.ExitCode == 0, "serve.sh " + arguments + " failed");
