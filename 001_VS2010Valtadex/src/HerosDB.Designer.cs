@@ -213,7 +213,7 @@ namespace VS2010_Valtadex
                 nGroupTypeParameter = new global::System.Data.Objects.ObjectParameter("nGroupType", typeof(global::System.Int32));
             }
     
-            return ((global::System.Data.Objects.ObjectContext)this).ExecuteFunction<GetGroupsByZip_Result>("GetGroupsByZip", zipParameter, nGroupsParameter, nGroupTypeParameter);
+            return base.ExecuteFunction<GetGroupsByZip_Result>("GetGroupsByZip", zipParameter, nGroupsParameter, nGroupTypeParameter);
         }
     
         /// <summary>
@@ -279,7 +279,7 @@ namespace VS2010_Valtadex
             {
                 groupTypeParameter = new global::System.Data.Objects.ObjectParameter("groupType", typeof(global::System.Int32));
             }
-            return ((global::System.Data.Objects.ObjectContext)this).ExecuteFunction<UserGroup>("GetGroupsByRect", mergeOption, tlLatParameter, tlLongParameter, brLatParameter, brLongParameter, groupTypeParameter);
+            return base.ExecuteFunction<UserGroup>("GetGroupsByRect", mergeOption, tlLatParameter, tlLongParameter, brLatParameter, brLongParameter, groupTypeParameter);
         }
 
         #endregion
