@@ -52,14 +52,14 @@ namespace WebRole1
         [WebGet]
         public IQueryable<UserGroup> GetGroupsByRect(String tlLat, String tlLong, String brLat, String brLong)
         {
-            System.Nullable<decimal> neLat = decimal.Parse(tlLat, CultureInfo.InvariantCulture);
-            System.Nullable<decimal> neLong = decimal.Parse(tlLong, CultureInfo.InvariantCulture);
-            System.Nullable<decimal> swLat = decimal.Parse(brLat, CultureInfo.InvariantCulture);
-            System.Nullable<decimal> swLong = decimal.Parse(brLong, CultureInfo.InvariantCulture);
+            System.Nullable<decimal> nwLat = decimal.Parse(tlLat, CultureInfo.InvariantCulture);
+            System.Nullable<decimal> nwLong = decimal.Parse(tlLong, CultureInfo.InvariantCulture);
+            System.Nullable<decimal> seLat = decimal.Parse(brLat, CultureInfo.InvariantCulture);
+            System.Nullable<decimal> seLong = decimal.Parse(brLong, CultureInfo.InvariantCulture);
             System.Nullable<int> nGroupType = null; //init to null
             // Argument order is top-left lat, top-left long, bottom-right lat, bottom-right long,
             // matching the wrapper.
-            IQueryable<UserGroup> results = CurrentDataSource.GetGroupsByRect(neLat, neLong, swLat, swLong, nGroupType).AsQueryable();
+            IQueryable<UserGroup> results = CurrentDataSource.GetGroupsByRect(nwLat, nwLong, seLat, seLong, nGroupType).AsQueryable();
             return results;
         }
     }
